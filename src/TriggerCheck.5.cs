@@ -4,34 +4,10 @@ using UnityEngine.SceneManagement;
 
 //this script is sometimes used to keep important information about trigger data so if a trigger is set off it can relay information like "open a door then wait 2 seconds then teleport the player to a certain area and then destroys the trigger afterwards"
 
-public class TriggerCheck : MonoBehaviour
+public partial class TriggerCheck : MonoBehaviour
 {
     //NOTE: 4 decimal places is the max for setting levelCheck values so level02Area01 = 2.0221f
 
-    public float ladderCheck; //this check detects if a ladder is being used or not
-    public float elevatorCheck; //this check detects if an elevator is being used or not
-    public float maxLevelCheck; //this check detects the current levelCheck value in the PlayerData2
-    public float levelCheck; //this check detects the current levelCheck value too
-    public int bossDamageCheck; //this check detects if the boss is damaging the player or not
-    public float teleporterCheck; //this check detects if a teleporter is or is not being used
-    public int difficultyCheck; //this check detects the current difficulty
-    public float keyDoorCheck; //this checks detects if the player picks up a key or not
-    public float autoDoorCheck; //this check detects if the player steps on the trigger for the autodoor
-    public float terminalCheck; //this check detects if the player steps on the trigger for either the spawnpowerupterminal, spawnexplodingballterminal, and heal from plasma gai
-    public int exactLevelCheck; //this check detects an exact level, NOT a range either at level04 or a specific level03areaname
-    public float[] position;
-    public float currentHealth;
-    public float currentShield;
-    public float explodingBallDamage;
-    public float explodingBallDefenseDamage;
-    public float defense;
-    public int autoSaveCheck; //this is used to determine if its gonna stop, continue or stop and start the save after entering a new area
-    public bool isActive; //this checks, if enabled, player health, shield, and trigger checks will work in-game
-    public bool isSaveData01Active; //this checks, if enabled, save data01 is successfully used so it skips loading all the rest of the save data01/02 scripts and so the auto-backup01 is not used
-
-    //this script sets variables for other triggers so a player can no longer use the teleporter, ladder, elevator, etc
-
-    private CharacterController characterController; //this is for setting the characteroncontroller
 
     /// <summary>
     /// Each exit only lowers a flag to 0; setting the flags is done elsewhere on entry.
