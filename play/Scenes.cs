@@ -48,6 +48,9 @@ public static partial class Scenes
         return g;
     }
 
+    /// <summary>The first object of that name in the scene, active or not; a builder extends what another one made.</summary>
+    public static GameObject Named(string name) => System.Linq.Enumerable.First(Engine.InScene(), g => g.name == name);
+
     /// <summary>A trigger volume (a box collider set as trigger) with its own spot.</summary>
     public static GameObject Volume(string name, GameObject parent = null, string tag = null)
     {
