@@ -60,7 +60,7 @@ public class BaseTests
         Assert.Equal("Health: 80", run.Shown("HealthText"));
         Assert.Equal("80", run.Get("HealthBar", "Slider", "value"));
         run.Do("set FPSController TriggerCheck currentShield 40", "frames 1");
-        Assert.Contains("40", run.Shown("HealthText"));
+        Assert.Equal("Shield: 40", run.Shown("HealthText"));
         Assert.Equal("40", run.Get("ShieldBar", "Slider", "value"));
         run.Do("set FPSController LevelingSystem currentExperience 30", "frames 1");
         Assert.Equal("30", run.Get("ExperienceBar", "Slider", "value"));
