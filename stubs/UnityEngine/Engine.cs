@@ -172,8 +172,14 @@ namespace UnityEngine
 
     public static class Application
     {
-        public static string persistentDataPath { get; set; } =
-            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Game");
+        static string dataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Game");
+
+        /// <summary>Like Unity, the folder exists once it is asked for, so the scripts write into it directly.</summary>
+        public static string persistentDataPath
+        {
+            get { Directory.CreateDirectory(dataPath); return dataPath; }
+            set => dataPath = value;
+        }
     }
 
     public static class Input
