@@ -145,7 +145,9 @@ public static partial class Scenes
             "PotionsText", "KeysText", "ActivationText", "PauseText");
         Ui("Crosshair").AddComponent<Image>();
         Ui("MapControls");
-        Ui("MapCamera").AddComponent<Camera>();
+        GameObject mapCamera = Ui("MapCamera");
+        mapCamera.AddComponent<Camera>().orthographicSize = 50f;
+        mapCamera.AddComponent<MapControl>();
 
         GameObject mainMenu = Ui("MainMenu");
         Text("MainMenuText", mainMenu);

@@ -12,11 +12,8 @@ public class MapControl : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // These are quaternion components, not Euler angles, so they stay within -1..1. The
-        // comparison with 60 is therefore always true, and the map keeps tilting by 0.5 degrees
-        // every frame.
         rotation = new float[3];
-        rotation[0] = transform.localRotation.x;
+        rotation[0] = transform.localRotation.eulerAngles.x;
         rotation[1] = transform.localRotation.y;
         rotation[2] = transform.localRotation.z;
         
