@@ -117,9 +117,12 @@ namespace UnityEngine
 
         public void StopAllCoroutines() => Engine.coroutines.RemoveAll(c => c.owner == this);
 
+        static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
+
         internal void Call(string method, object arg = null)
         {
-            MethodInfo m = GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (!methods.TryGetValue((GetType(), method), out MethodInfo m))
+                methods[(GetType(), method)] = m = GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (m == null) return;
             try
             {

@@ -71,10 +71,10 @@ namespace UnityEngine
             return root.GetComponent<Rigidbody>() != null || root.GetComponent<CharacterController>() != null;
         }
 
-        static bool Overlap(Collider a, Collider b)
+        static bool Overlap((Vector3 min, Vector3 max) a, (Vector3 min, Vector3 max) b)
         {
-            var (amin, amax) = a.Bounds;
-            var (bmin, bmax) = b.Bounds;
+            var (amin, amax) = a;
+            var (bmin, bmax) = b;
             return amin.x <= bmax.x && bmin.x <= amax.x && amin.y <= bmax.y && bmin.y <= amax.y && amin.z <= bmax.z && bmin.z <= amax.z;
         }
 
@@ -90,12 +90,16 @@ namespace UnityEngine
                 rb.transform.position = rb.transform.position + v * Time.deltaTime;
             }
             List<Collider> all = Colliders().ToList();
+            var bounds = all.Select(c => c.Bounds).ToArray();
+            bool[] body = all.Select(Body).ToArray();
             var now = new HashSet<(Collider, Collider)>();
-            for (int i = 0; i < all.Count; i++)
-                for (int j = i + 1; j < all.Count; j++)
+            for (int k = 0; k < all.Count; k++)
+                for (int m = 0; m < all.Count && body[k]; m++)
                 {
+                    if (m == k || (body[m] && m < k)) continue;
+                    int i = Math.Min(k, m), j = Math.Max(k, m);
                     Collider a = all[i], b = all[j];
-                    if (a.transform.root == b.transform.root || !(Body(a) || Body(b)) || !Overlap(a, b)) continue;
+                    if (a.transform.root == b.transform.root || !Overlap(bounds[i], bounds[j])) continue;
                     now.Add((a, b));
                     bool trigger = a.isTrigger || b.isTrigger;
                     if (!overlaps.Contains((a, b))) Raise(a, b, trigger ? "OnTriggerEnter" : "OnCollisionEnter", trigger);
