@@ -729,7 +729,7 @@ public partial class TriggerCheck : MonoBehaviour
         // block is skipped and levelCheck stays at the neighbour value. Walking through afterwards
         // never reaches 1.446, so neither neighbour raises a music change. The scene object must
         // carry exactly the name written here.
-        if (other.gameObject.name == "LevelCheck1.446f" && isBoss01Dead == false) //boss fight
+        if (other.gameObject.name == "LevelCheck1.446" && isBoss01Dead == false) //boss fight
         {
             portionCheck = 46;
             levelCheck = 1.446f;
@@ -1651,7 +1651,7 @@ public partial class TriggerCheck : MonoBehaviour
         }
         // Skipped once isBoss02Dead is true. A cleared boss room then leaves levelCheck on the
         // neighbour value, and neither neighbour flags music.
-        if (other.gameObject.name == "LevelCheck2.444f" && isBoss02Dead == false) //boss fight
+        if (other.gameObject.name == "LevelCheck2.444" && isBoss02Dead == false) //boss fight
         {
             portionCheck = 44;
             levelCheck = 2.444f;
@@ -2916,7 +2916,7 @@ public partial class TriggerCheck : MonoBehaviour
         }
         // Skipped once isBoss03Dead is true, so a cleared boss room never sets 3.463 and the
         // neighbours raise no music change.
-        if (other.gameObject.name == "LevelCheck3.463f" && isBoss03Dead == false)
+        if (other.gameObject.name == "LevelCheck3.463" && isBoss03Dead == false)
         {
             portionCheck = 63;
             levelCheck = 3.463f;
