@@ -32,9 +32,9 @@ public static partial class Scenes
         potions.directionMarker = Place("PotionTerminalMarker", potionTerminal).AddComponent<LensFlare>();
 
         GameObject health = Pickup("Health"), shield = Pickup("Shield"), potion = Pickup("Potion");
-        Spawner(powerUp + "SpecialHealthSpawner01", new Vector3(2f, 0f, 2f), 10f, health, health, health);
-        Spawner(powerUp + "SpecialShieldSpawner01", new Vector3(2f, 0f, 2f), 10f, shield, shield, shield);
-        Spawner(powerUp + "SpecialPotionSpawner01", new Vector3(2f, 0f, 2f), 10f, potion, potion, potion);
+        Spawner(powerUp + "SpecialHealthSpawner01", new Vector3(2f, 0f, 2f), 5f, health, health, health);
+        Spawner(powerUp + "SpecialShieldSpawner01", new Vector3(2f, 0f, 2f), 5f, shield, shield, shield);
+        Spawner(powerUp + "SpecialPotionSpawner01", new Vector3(2f, 0f, 2f), 5f, potion, potion, potion);
 
         GameObject ballSpawner = Spawner(balls + "ExplodingBallSpawner01", Vector3.zero, 3f,
             Ball("ExplodingBall", 1f), Ball("ExplodingBall(Medium)", 1.5f), Ball("ExplodingBall(Large)", 2f));
