@@ -231,10 +231,7 @@ public partial class TriggerCheck : MonoBehaviour
 			}
 			else if (bossDamageCheck == 1 && currentShield <= 0f && ((10 * difficultyCheck) > defense))
 			{
-				// In this expression only defense is multiplied by Time.deltaTime, so the
-				// difficulty part is taken every frame. For example, with difficulty 2 and defense
-				// 0, health drops by 1 per frame.
-				currentHealth = currentHealth - ((0.5f * difficultyCheck) - defense * Time.deltaTime);
+				currentHealth = currentHealth - ((0.5f * difficultyCheck) - defense) * Time.deltaTime;
 			}
 		
 			// When defense reaches ten times the difficulty, damage becomes a flat amount per
