@@ -16,19 +16,52 @@ public static partial class Scenes
         spawner.NPCs = System.Array.ConvertAll(LevelEnemies[index], Enemy);
         spawner.spawnValues = new Vector3(0f, 0f, 4f);
         Hazards();
+        Boss(index);
         GameObject trapDoor = Place("TrapDoor");
         trapDoor.transform.position = spawner.transform.position + new Vector3(0f, 0f, -8f);
         trapDoor.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 0.2f);
     }
 
-    /// <summary>An enemy prefab: body, explosion and sound on a rigidbody that sees the player's body on PlayerLayer.</summary>
+    /// <summary>An enemy prefab, tagged Enemy, that rams the player.</summary>
     static GameObject Enemy(string name)
     {
         GameObject e = Engine.Prefab(name);
         e.tag = "Enemy";
+        e.AddComponent<BoxCollider>();
+        Armed(e).speed = 50f;
+        return e;
+    }
+
+    /// <summary>The level's boss, made by the level builder: its kit, a tall box that bullets meet, and its weapons.</summary>
+    static void Boss(int index)
+    {
+        GameObject boss = Named($"Level0{index + 1}Boss");
+        boss.AddComponent<BoxCollider>().size = new Vector3(4f, 90f, 4f);
+        CloseRangeEnemy enemy = Armed(boss);
+        enemy.maxHealth = enemy.currentHealth = 10000;
+        enemy.speed = 60f;
+        enemy.radius = enemy.sightRange = 1000f;
+        enemy.attackRange = 5f;
+        if (index == 0) Weapon("FireDamage", boss);
+        if (index == 1)
+        {
+            GameObject bottom = Place("Bottom Weapon", boss);
+            bottom.AddComponent<Rotate>();
+            Weapon("BottomWeapon", bottom);
+            enemy.boss02TopWeapon = Place("Top Weapon", boss);
+            enemy.boss02TopWeapon.AddComponent<Rotate>();
+        }
+        if (index == 2) Weapon("Boss03Weapon", boss);
+    }
+
+    /// <summary>A trigger that reaches from the boss's pinned height to the player's.</summary>
+    static void Weapon(string name, GameObject parent) => Volume(name, parent).GetComponent<BoxCollider>().size = new Vector3(6f, 90f, 6f);
+
+    /// <summary>What every enemy carries: a rigidbody, the body that goes at once on death, the explosion and its sound, and eyes for the player's body on PlayerLayer.</summary>
+    static CloseRangeEnemy Armed(GameObject e)
+    {
         e.layer = EnemyLayer;
         e.AddComponent<Rigidbody>().mass = 0.1f;
-        e.AddComponent<BoxCollider>();
         CloseRangeEnemy enemy = e.AddComponent<CloseRangeEnemy>();
         enemy.boom = e.AddComponent<AudioSource>();
         enemy.explosionSound = new AudioClip("Explosion");
@@ -37,11 +70,10 @@ public static partial class Scenes
         enemy.explosionScale = Place("Explosion", e);
         enemy.explosion = enemy.explosionScale.AddComponent<ParticleSystem>();
         enemy.angle = 360f;
-        enemy.speed = 50f;
         enemy.whatIsPlayer = enemy.targetMask = 1 << PlayerLayer;
         enemy.obstructionMask = 1 << ObstructionLayer;
         enemy.chaserEnemy = enemy.forcedEnemy = 1 << EnemyLayer;
-        return e;
+        return enemy;
     }
 
     /// <summary>A spike bar rolling round four waypoints, a death barrier, a spike trap and a patch of fire.</summary>

@@ -68,6 +68,7 @@ namespace UnityEngine
                 if (!Live(c.owner)) { coroutines.Remove(c); continue; }
                 if (Engine.frame >= c.resumeFrame && Time.time >= c.resumeAt - 1e-4f) c.Advance();
             }
+            StartNew();
             Physics.Step();
             foreach (var d in destroys.Where(d => d.Value <= Time.time + 1e-4f).ToList())
             {
@@ -161,6 +162,13 @@ namespace UnityEngine
                     f.SetValue(to, v);
                 }
             if (to is MonoBehaviour b) b.started = false;
+        }
+
+        /// <summary>Scripts made during the frame start before the physics step, as Unity starts a script before its first physics step.</summary>
+        static void StartNew()
+        {
+            foreach (MonoBehaviour b in Behaviours().Where(b => !b.started).ToList())
+                if (Live(b)) { b.started = true; b.Call("Start"); }
         }
     }
 
