@@ -12,14 +12,14 @@ public static partial class Scenes
 
     static partial void Combat(int index)
     {
+        // The first spawner of the level stands 8 units ahead of its stage volume: its enemies come at the player from the front.
         Spawner spawner = Place($"Level0{index + 1}Area01Spawner01").AddComponent<Spawner>();
+        spawner.transform.position = Named($"LevelCheck{index + 1}.13").transform.position + new Vector3(0f, 0f, 8f);
         spawner.NPCs = System.Array.ConvertAll(LevelEnemies[index], Enemy);
         spawner.spawnValues = new Vector3(0f, 0f, 4f);
         Hazards();
         Boss(index);
-        GameObject trapDoor = Place("TrapDoor");
-        trapDoor.transform.position = spawner.transform.position + new Vector3(0f, 0f, -8f);
-        trapDoor.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 0.2f);
+        Place("TrapDoor").AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 0.2f);
     }
 
     /// <summary>An enemy prefab, tagged Enemy, that rams the player.</summary>
@@ -27,7 +27,7 @@ public static partial class Scenes
     {
         GameObject e = Engine.Prefab(name);
         e.tag = "Enemy";
-        e.AddComponent<BoxCollider>();
+        e.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
         Armed(e).speed = 50f;
         return e;
     }
