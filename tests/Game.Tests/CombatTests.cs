@@ -43,6 +43,7 @@ public class CombatTests
         run.Do("frames 20");
         Assert.False(Exists(run, "Bullet(Clone)"));
 
+        // Enemies come along the line of fire; with damage 40 the first hit kills any area 1 enemy.
         run = AtTheSpawner(5);
         run.Do("set FPSController TriggerCheck damage 40", "hold Mouse0", "frames 24");
         Assert.True(run.Number(Tc, "TriggerCheck", "Level01Area01Spawner01KillCount") >= 1);
@@ -88,5 +89,80 @@ public class CombatTests
 
         run = AtTheSpawner(120);
         Assert.True(run.Number(Tc, "TriggerCheck", "currentHealth") < 100);
+    }
+
+    [Fact]
+    public void BossAppearsItsFightLocksTheArenaAndItsDeathPaysOpensTheDoorAndTurnsTheMusicBack()
+    {
+        var run = new Run().NewGame();
+        run.Do("go LevelCheck1.12", "go LevelCheck1.445", "frames 1");
+        Assert.Equal("True", run.Get("Level01Boss", "GameObject", "activeSelf"));
+        run.Do("go LevelCheck1.446", "frames 1");
+        Assert.Equal("True", run.Get("Boss01InvisibleWalls", "GameObject", "activeSelf"));
+        Assert.Equal("FlameCube: 10000/10000", run.Shown("BossHealthText"));
+        Assert.Equal("BossTheme", run.Get("GameAudio", "AudioSource", "clip"));
+        run.Do("press P", "click Save/LoadScreenButton", "click SaveScreenButton", "press P");
+        Assert.Equal("False", run.Get("SaveScreen", "GameObject", "activeSelf"));
+
+        // The boss closes in and its fire burns; every bullet takes the player's damage off its health.
+        run.Do("frames 240", "hold Mouse0");
+        Assert.Equal("1", run.Get(Tc, "TriggerCheck", "bossDamageCheck"));
+        Assert.Equal("9990", run.Get("Level01Boss", "CloseRangeEnemy", "currentHealth"));
+        run.Do("set Level01Boss CloseRangeEnemy currentHealth 10", "frames 32", "release Mouse0");
+        Assert.Equal("True", run.Get(Tc, "TriggerCheck", "isBoss01Dead"));
+        Assert.Equal("5000", run.Get(Tc, "TriggerCheck", "points"));
+        Assert.Equal("", run.Shown("BossHealthText") ?? "");
+        Assert.Equal("False", run.Get("BossHealthBar", "GameObject", "activeSelf"));
+        Assert.Equal("True", run.Get("Level01BossDoor_Henge", "Animator", "isDoorOpen"));
+        Assert.Equal("False", run.Get("Boss01InvisibleWalls", "GameObject", "activeSelf"));
+        Assert.Equal("0", run.Get(Tc, "TriggerCheck", "bossDamageCheck"));
+        run.Do("go LevelCheck1.447", "frames 1");
+        Assert.Equal("LevelTheme", run.Get("GameAudio", "AudioSource", "clip"));
+        run.Do("frames 10");
+        Assert.Equal("Level: 13", run.Shown("LevelText"));
+    }
+
+    [Fact]
+    public void HazardsHurtTheSpikeBarRollsRoundItsWaypointsAndBarrierAndTrapEndTheGame()
+    {
+        var run = new Run().NewGame();
+        float[] start = Vector(run, "RollingSpikeBar", "Transform", "position");
+        float[] next = Vector(run, "Waypoint02", "Transform", "position");
+        float spin = Vector(run, "RollingSpikeBar", "Transform", "eulerAngles")[2];
+        run.Do("frames 10");
+        Assert.Equal((spin + 20f) % 360f, Vector(run, "RollingSpikeBar", "Transform", "eulerAngles")[2], 2);
+        Assert.Equal(start[0] + 10f * 5f / 60f, Vector(run, "RollingSpikeBar", "Transform", "position")[0], 2);
+        Assert.Equal(1f, Vector(run, "RollingSpikeBar", "Transform", "forward")[2], 3);
+        run.Do("frames 109");
+        Assert.Equal(next, Vector(run, "RollingSpikeBar", "Transform", "position"));
+        Assert.Equal(0f, Vector(run, "RollingSpikeBar", "Transform", "forward")[2], 3);
+
+        run.Do("go RollingSpikeBar", "frames 10");
+        Assert.Equal("90", run.Get(Tc, "TriggerCheck", "currentHealth"));
+
+        run.Do("set FPSController TriggerCheck currentShield 50", "go FireDamage", "frames 60");
+        Assert.Equal(49.75f, run.Number(Tc, "TriggerCheck", "currentShield"), 3);
+        run.Do("set FPSController TriggerCheck currentShield 0", "frames 60");
+        Assert.Equal(89.5f, run.Number(Tc, "TriggerCheck", "currentHealth"), 3);
+        run.Do("leave");
+        float health = run.Number(Tc, "TriggerCheck", "currentHealth");
+        run.Do("frames 60");
+        Assert.Equal(health, run.Number(Tc, "TriggerCheck", "currentHealth"));
+
+        run.Do("go DeathBarrier", "frames 1");
+        Assert.Equal("0", run.Get(Tc, "TriggerCheck", "currentHealth"));
+        Assert.Equal("True", run.Get("GameOverScreen", "GameObject", "activeSelf"));
+        run = new Run().NewGame();
+        run.Do("go SpikeTrap", "frames 1");
+        Assert.Equal("0", run.Get(Tc, "TriggerCheck", "currentHealth"));
+        Assert.Equal("True", run.Get("GameOverScreen", "GameObject", "activeSelf"));
+    }
+
+    [Fact]
+    public void FireTakesHealthByTheSecondNotByTheFrame()
+    {
+        var run = new Run().NewGame();
+        run.Do("set FPSController TriggerCheck difficultyCheck 2", "go FireDamage", "frames 60");
+        Assert.Equal(99f, run.Number(Tc, "TriggerCheck", "currentHealth"), 3);
     }
 }
