@@ -54,12 +54,7 @@ namespace UnityEngine
         {
             frame++;
             Time.time += Time.deltaTime;
-            foreach (MonoBehaviour b in Behaviours().Where(b => !b.started).ToList())
-            {
-                if (!Live(b)) continue;
-                b.started = true;
-                b.Call("Start");
-            }
+            StartNew();
             foreach (MonoBehaviour b in Behaviours().Where(b => b.started).ToList())
                 if (Live(b)) b.Call("Update");
             foreach (Coroutine c in coroutines.ToList())
