@@ -150,11 +150,10 @@ namespace UnityEngine
         internal IEnumerator routine;
         internal float resumeAt;
         internal int resumeFrame;
-        internal bool done;
 
         internal void Advance()
         {
-            if (!routine.MoveNext()) { done = true; Engine.coroutines.Remove(this); return; }
+            if (!routine.MoveNext()) { Engine.coroutines.Remove(this); return; }
             resumeFrame = Engine.frame + 1;
             resumeAt = routine.Current is WaitForSeconds w ? Time.time + w.seconds : 0f;
         }
