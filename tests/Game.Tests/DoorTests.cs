@@ -109,7 +109,7 @@ public class DoorTests
     }
 
     [Fact]
-    public void HoldingOneLightsTheMarkersOfKeysStillLying()
+    public void HoldingOneLightsTheMarkersOfTerminalsKeysAndOpenTeleporters()
     {
         var run = Level1();
         run.Do("hold Alpha1");
@@ -117,6 +117,16 @@ public class DoorTests
         Assert.Equal("0.5", run.Get("Level01Area02BlueKey01", "LensFlare", "brightness"));
         run.Do("release Alpha1");
         Assert.Equal("False", run.Get("Level01Area02BlueKey01", "LensFlare", "enabled"));
+
+        run = new Run().NewGame();
+        run.Do("go LevelCheck1.14", "frames 1", "hold Alpha1");
+        Assert.Equal("True", run.Get("Level01Area01Terminal01Marker", "LensFlare", "enabled"));
+        Assert.Equal("False", run.Get("Level01Area01Teleporter(Area02)", "LensFlare", "enabled"));
+        run.Do("set FPSController TriggerCheck terminalsActivated 3", "frames 2");
+        Assert.Equal("True", run.Get("Level01Area01Teleporter(Area02)", "LensFlare", "enabled"));
+        run.Do("release Alpha1");
+        Assert.Equal("False", run.Get("Level01Area01Terminal01Marker", "LensFlare", "enabled"));
+        Assert.Equal("False", run.Get("Level01Area01Teleporter(Area02)", "LensFlare", "enabled"));
     }
 
     static float Y(Run run) =>
