@@ -71,12 +71,7 @@ public static partial class Scenes
         return g;
     }
 
-    public static TextMeshProUGUI Text(string name, GameObject parent = null, string text = "") 
-    {
-        TextMeshProUGUI t = Ui(name, parent).AddComponent<TextMeshProUGUI>();
-        t.text = text;
-        return t;
-    }
+    public static TextMeshProUGUI Text(string name, GameObject parent = null) => Ui(name, parent).AddComponent<TextMeshProUGUI>();
 
     static GameObject Button(string name, GameObject parent)
     {
@@ -96,7 +91,7 @@ public static partial class Scenes
         foreach (string n in names) Text(n, parent);
     }
 
-    public static Slider Bar<T>(string name) where T : Component, new()
+    static Slider Bar<T>(string name) where T : Component, new()
     {
         GameObject g = Ui(name);
         Slider s = g.AddComponent<Slider>();

@@ -11,10 +11,7 @@ public partial class TriggerCheck : MonoBehaviour
         SaveSystem.SavePlayerDataAuto(this);
         isSaveDataAutoActive = true;
     }
-}
 
-public partial class TriggerCheck
-{
     /// <summary>
     /// Copies the three slot flags from the activation file; on a first run there is no file, and
     /// the flags stay as they are.
