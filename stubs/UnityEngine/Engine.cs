@@ -8,7 +8,7 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-    /// <summary>The player loop: Starts, Updates, coroutines, physics, end-of-frame destroys, then a pending scene load.</summary>
+    /// <summary>The player loop: Starts, the physics step, Updates, coroutines, end-of-frame destroys, then a pending scene load.</summary>
     public static class Engine
     {
         internal static readonly List<GameObject> objects = new List<GameObject>();
@@ -55,6 +55,7 @@ namespace UnityEngine
             frame++;
             Time.time += Time.deltaTime;
             StartNew();
+            Physics.Step();
             foreach (MonoBehaviour b in Behaviours().Where(b => b.started).ToList())
                 if (Live(b)) b.Call("Update");
             foreach (Coroutine c in coroutines.ToList())
@@ -63,8 +64,6 @@ namespace UnityEngine
                 if (!Live(c.owner)) { coroutines.Remove(c); continue; }
                 if (Engine.frame >= c.resumeFrame && Time.time >= c.resumeAt - 1e-4f) c.Advance();
             }
-            StartNew();
-            Physics.Step();
             foreach (var d in destroys.Where(d => d.Value <= Time.time + 1e-4f).ToList())
             {
                 destroys.Remove(d.Key);
@@ -159,7 +158,7 @@ namespace UnityEngine
             if (to is MonoBehaviour b) b.started = false;
         }
 
-        /// <summary>Scripts made during the frame start before the physics step, as Unity starts a script before its first physics step.</summary>
+        /// <summary>Scripts made since the last frame start before its physics step, as Unity starts a script before its first physics step.</summary>
         static void StartNew()
         {
             foreach (MonoBehaviour b in Behaviours().Where(b => !b.started).ToList())

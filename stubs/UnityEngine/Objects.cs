@@ -165,8 +165,19 @@ namespace UnityEngine
         readonly List<Transform> children = new List<Transform>();
 
         public Vector3 localPosition;
-        public Quaternion localRotation = Quaternion.identity;
+        Quaternion local = Quaternion.identity;
         public Vector3 localScale = Vector3.one;
+
+        /// <summary>Kept a unit quaternion, as Unity normalizes one that is assigned.</summary>
+        public Quaternion localRotation
+        {
+            get => local;
+            set
+            {
+                float m = (float)Math.Sqrt(value.x * value.x + value.y * value.y + value.z * value.z + value.w * value.w);
+                local = m > 1e-5f ? new Quaternion(value.x / m, value.y / m, value.z / m, value.w / m) : Quaternion.identity;
+            }
+        }
 
         public Transform parent
         {

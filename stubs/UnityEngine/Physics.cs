@@ -77,7 +77,7 @@ namespace UnityEngine
             return amin.x <= bmax.x && bmin.x <= amax.x && amin.y <= bmax.y && bmin.y <= amax.y && amin.z <= bmax.z && bmin.z <= amax.z;
         }
 
-        /// <summary>Moves rigidbodies by their velocity, then raises Enter, Stay and Exit on both sides of each overlap.</summary>
+        /// <summary>Moves rigidbodies by their velocity, then raises Exit, then Enter and Stay, on both sides of each overlap.</summary>
         internal static void Step()
         {
             foreach (Rigidbody rb in Engine.InScene().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<Rigidbody>().ToList())
@@ -91,24 +91,26 @@ namespace UnityEngine
             List<Collider> all = Colliders().ToList();
             var bounds = all.Select(c => c.Bounds).ToArray();
             bool[] body = all.Select(Body).ToArray();
-            var now = new HashSet<(Collider, Collider)>();
+            var now = new List<(Collider, Collider)>();
             for (int k = 0; k < all.Count; k++)
                 for (int m = 0; m < all.Count && body[k]; m++)
                 {
                     if (m == k || (body[m] && m < k)) continue;
                     int i = Math.Min(k, m), j = Math.Max(k, m);
-                    Collider a = all[i], b = all[j];
-                    if (a.transform.root == b.transform.root || !Overlap(bounds[i], bounds[j])) continue;
-                    now.Add((a, b));
-                    bool trigger = a.isTrigger || b.isTrigger;
-                    if (!overlaps.Contains((a, b))) Raise(a, b, trigger ? "OnTriggerEnter" : "OnCollisionEnter", trigger);
-                    else if (trigger) Raise(a, b, "OnTriggerStay", true);
+                    if (all[i].transform.root != all[j].transform.root && Overlap(bounds[i], bounds[j])) now.Add((all[i], all[j]));
                 }
-            foreach (var (a, b) in overlaps.ToList())
-                if (!now.Contains((a, b)) && !a.destroyed && !b.destroyed && (a.isTrigger || b.isTrigger))
-                    Raise(a, b, "OnTriggerExit", true);
+            var was = new HashSet<(Collider, Collider)>(overlaps);
             overlaps.Clear();
             overlaps.UnionWith(now);
+            foreach (var (a, b) in was)
+                if (!overlaps.Contains((a, b)) && !a.destroyed && !b.destroyed && (a.isTrigger || b.isTrigger))
+                    Raise(a, b, "OnTriggerExit", true);
+            foreach (var (a, b) in now)
+            {
+                bool trigger = a.isTrigger || b.isTrigger;
+                if (!was.Contains((a, b))) Raise(a, b, trigger ? "OnTriggerEnter" : "OnCollisionEnter", trigger);
+                else if (trigger) Raise(a, b, "OnTriggerStay", true);
+            }
         }
 
         static void Raise(Collider a, Collider b, string message, bool trigger)

@@ -56,7 +56,7 @@ public class CombatTests
         var run = new Run().NewGame();
         run.Do("go LevelCheck1.12", "frames 5");
         Assert.Equal("0", run.Get("Level01Area01Spawner01", "Spawner", "enemyCount"));
-        run.Do("go LevelCheck1.13", "frames 1");
+        run.Do("go LevelCheck1.13");
         Assert.Equal("1", run.Get("Level01Area01Spawner01", "Spawner", "enemyCount"));
         run.Do("frames 20");
         Assert.Equal("10", run.Get("Level01Area01Spawner01", "Spawner", "enemyCount"));
@@ -105,7 +105,7 @@ public class CombatTests
         Assert.Equal("False", run.Get("SaveScreen", "GameObject", "activeSelf"));
 
         // The boss closes in and its fire burns; every bullet takes the player's damage off its health.
-        run.Do("frames 240", "hold Mouse0");
+        run.Do("frames 240", "hold Mouse0", "frames 1");
         Assert.Equal("1", run.Get(Tc, "TriggerCheck", "bossDamageCheck"));
         Assert.Equal("9990", run.Get("Level01Boss", "CloseRangeEnemy", "currentHealth"));
         run.Do("set Level01Boss CloseRangeEnemy currentHealth 10", "frames 32", "release Mouse0");
@@ -140,7 +140,7 @@ public class CombatTests
         run.Do("go RollingSpikeBar", "frames 10");
         Assert.Equal("90", run.Get(Tc, "TriggerCheck", "currentHealth"));
 
-        run.Do("set FPSController TriggerCheck currentShield 50", "go FireDamage", "frames 60");
+        run.Do("set FPSController TriggerCheck currentShield 50", "go FireDamage", "frames 59");
         Assert.Equal(49.75f, run.Number(Tc, "TriggerCheck", "currentShield"), 3);
         run.Do("set FPSController TriggerCheck currentShield 0", "frames 60");
         Assert.Equal(89.5f, run.Number(Tc, "TriggerCheck", "currentHealth"), 3);
@@ -162,7 +162,7 @@ public class CombatTests
     public void FireTakesHealthByTheSecondNotByTheFrame()
     {
         var run = new Run().NewGame();
-        run.Do("set FPSController TriggerCheck difficultyCheck 2", "go FireDamage", "frames 60");
+        run.Do("set FPSController TriggerCheck difficultyCheck 2", "go FireDamage", "frames 59");
         Assert.Equal(99f, run.Number(Tc, "TriggerCheck", "currentHealth"), 3);
     }
 }

@@ -76,6 +76,14 @@ public class DoorTests
     }
 
     [Fact]
+    public void WalkingFromOneDoorStraightIntoAnotherShowsTheNewPrompt()
+    {
+        var run = Level1();
+        run.Do("go Level01Area02KeyDoor01_Trigger", "go Door01");
+        Assert.Equal("Open(E)", run.Shown("ActivationText"));
+    }
+
+    [Fact]
     public void LadderCarriesThePlayerUpAndDownUntilLetGo()
     {
         var run = Level1();

@@ -69,6 +69,16 @@ public class SaveTests
     }
 
     [Fact]
+    public void AutoSaveKeepsTheSpotInsideItsVolumeAfterThePlayerLeaves()
+    {
+        var run = new Run().NewGame();
+        run.Do("go Auto-Save", "frames 2");
+        string inside = run.Get("FPSController", "Transform", "position");
+        run.Do("leave", "frames 2", "press P", "click Save/LoadScreenButton", "click LoadScreenButton", "click LoadGameAutoButton", "frames 2");
+        Assert.Equal(inside.Replace(", 0, ", ", 2, "), run.Get("FPSController", "Transform", "position"));
+    }
+
+    [Fact]
     public void GameOverReloadsTheLastSlotOrGoesBackToTheMainMenu()
     {
         var run = new Run().NewGame();
