@@ -1,4 +1,4 @@
-// The console host's combat objects: each level's spawner with its enemy prefabs, the boss's weapons, the hazards and a trap door.
+// The console host's combat objects: each level's first spawner and boss spawner with their enemy prefabs, the boss's weapons, the hazards and a trap door.
 using UnityEngine;
 
 public static partial class Scenes
@@ -10,25 +10,35 @@ public static partial class Scenes
         new[] { "TransparentCubeEnemy01", "TransparentSphereEnemy01", "TransparentGrowingCapsuleEnemy01", "TransparentGrowingRectangleEnemy02" },
     };
 
+    /// <summary>The stage volume of each level's boss fight.</summary>
+    static readonly string[] BossStages = { "LevelCheck1.446", "LevelCheck2.444", "LevelCheck3.463" };
+
     static partial void Combat(int index)
     {
-        // The first spawner of the level stands 8 units ahead of its stage volume: its enemies come at the player from the front.
-        Spawner spawner = Place($"Level0{index + 1}Area01Spawner01").AddComponent<Spawner>();
-        spawner.transform.position = Named($"LevelCheck{index + 1}.13").transform.position + new Vector3(0f, 0f, 8f);
-        spawner.NPCs = System.Array.ConvertAll(LevelEnemies[index], Enemy);
-        spawner.spawnValues = new Vector3(0f, 0f, 4f);
+        Spawner($"Level0{index + 1}Area01Spawner01", $"LevelCheck{index + 1}.13", index);
+        Spawner($"Level0{index + 1}BossSpawner", BossStages[index], index);
         Hazards();
         Boss(index);
         Place("TrapDoor").AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 0.2f);
     }
 
-    /// <summary>An enemy prefab, tagged Enemy, that rams the player.</summary>
+    /// <summary>A spawner with the level's enemy prefabs, 8 units ahead of its stage volume: its enemies come at the player from the front.</summary>
+    static void Spawner(string name, string stage, int index)
+    {
+        Spawner spawner = Place(name).AddComponent<Spawner>();
+        spawner.transform.position = Named(stage).transform.position + new Vector3(0f, 0f, 8f);
+        spawner.NPCs = System.Array.ConvertAll(LevelEnemies[index], Enemy);
+        spawner.spawnValues = new Vector3(0f, 0f, 4f);
+    }
+
+    /// <summary>An enemy prefab, tagged Enemy, that rams the player; its box is on the Body, which goes at once on death.</summary>
     static GameObject Enemy(string name)
     {
         GameObject e = Engine.Prefab(name);
         e.tag = "Enemy";
-        e.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
-        Armed(e).speed = 50f;
+        CloseRangeEnemy enemy = Armed(e);
+        enemy.enemy.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
+        enemy.speed = 50f;
         return e;
     }
 

@@ -53,10 +53,12 @@ public static partial class Scenes
         Volume("Auto-Save");
     }
 
-    /// <summary>A door: its trigger volume and its hinge with the Animator, each at its own spot inside the area's group.</summary>
+    /// <summary>A door: its trigger volume with KeyDoor for the prompt and its hinge with the Animator, each at its own spot inside the area's group.</summary>
     static void Door(string name, GameObject group)
     {
-        Volume(name + "_Trigger").transform.parent = group.transform;
+        GameObject trigger = Volume(name + "_Trigger");
+        trigger.transform.parent = group.transform;
+        trigger.AddComponent<KeyDoor>();
         GameObject henge = Place(name + "_Henge");
         henge.transform.parent = group.transform;
         henge.AddComponent<Animator>();

@@ -92,11 +92,29 @@ public class CombatTests
     }
 
     [Fact]
+    public void KilledEnemiesRamNoMoreWhileTheirExplosionPlays()
+    {
+        var run = AtTheSpawner(12);
+        run.Do("set FPSController TriggerCheck points 100000", "hold Mouse0", "press Mouse1", "release Mouse0", "frames 50");
+        Assert.Equal("100", run.Get(Tc, "TriggerCheck", "currentHealth"));
+    }
+
+    [Fact]
+    public void BossFightBringsAWaveOfEnemiesUpToThirty()
+    {
+        var run = new Run().NewGame();
+        run.Do("go LevelCheck1.12", "go LevelCheck1.445", "frames 1", "go LevelCheck1.446", "frames 30");
+        Assert.Equal("30", run.Get("Level01BossSpawner", "Spawner", "enemyCount"));
+    }
+
+    [Fact]
     public void BossAppearsItsFightLocksTheArenaAndItsDeathPaysOpensTheDoorAndTurnsTheMusicBack()
     {
         var run = new Run().NewGame();
         run.Do("go LevelCheck1.12", "go LevelCheck1.445", "frames 1");
         Assert.Equal("True", run.Get("Level01Boss", "GameObject", "activeSelf"));
+        // The boss alone: its wave would ram the player down.
+        run.Do("set Level01BossSpawner Spawner enabled False");
         run.Do("go LevelCheck1.446", "frames 1");
         Assert.Equal("True", run.Get("Boss01InvisibleWalls", "GameObject", "activeSelf"));
         Assert.Equal("FlameCube: 10000/10000", run.Shown("BossHealthText"));

@@ -76,6 +76,16 @@ public class DoorTests
     }
 
     [Fact]
+    public void AutoDoorShowsTheTerminalsItWaitsForUntilLeft()
+    {
+        var run = new Run().NewGame();
+        run.Do("go Level01Area01Auto-Door01_Trigger");
+        Assert.Equal("0/3 TerminalsActivated", run.Shown("ActivationText"));
+        run.Do("leave");
+        Assert.Equal("", run.Shown("ActivationText"));
+    }
+
+    [Fact]
     public void WalkingFromOneDoorStraightIntoAnotherShowsTheNewPrompt()
     {
         var run = Level1();
