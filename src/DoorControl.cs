@@ -29,6 +29,7 @@ public class DoorControl : MonoBehaviour
             if (Input.GetKeyDown(KeyCode.E))
             {
                 isDoorOpen = true;
+                activationText.text = "Close(E)";
                 animator.SetTrigger("Door_Trigger");
                 // PlayDelayed plays the source's own clip after the delay, while PlayOneShot plays
                 // doorOpen now.
@@ -42,6 +43,7 @@ public class DoorControl : MonoBehaviour
             if (Input.GetKeyDown(KeyCode.E))
             {
                 isDoorOpen = false;
+                activationText.text = "Open(E)";
                 audioSource.PlayDelayed(5.0f);
                 audioSource.PlayOneShot(doorClose);
                 animator.SetTrigger("Door_Trigger");

@@ -780,7 +780,7 @@ public class GameManager : MonoBehaviour
 
             if (Input.GetKeyDown (KeyCode.Alpha9) && Input.GetKey (KeyCode.LeftShift) && isEndGameScreenActive)
             {
-                triggerCheck.MainMenuButton();
+                MainMenuButton();
             }
         }
         else
@@ -1401,6 +1401,8 @@ public class GameManager : MonoBehaviour
             levelingSystem.maxLevelPoints = 0;
 
             triggerCheck.isCrossHairActive = false;
+
+            triggerCheck.isMusicPaused = false;
         }
 
         /// <summary>

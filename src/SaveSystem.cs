@@ -157,7 +157,7 @@ public class SaveSystem
         {
             BinaryFormatter formatter = new BinaryFormatter();
             formatter.Binder = new SaveDataBinder();
-            FileStream stream = new FileStream(path, FileMode.Open);
+            using FileStream stream = new FileStream(path, FileMode.Open);
 
             // The binder can only reject types. If the root object is another allowed type, "as"
             // yields null, so callers must handle null here as well as when the file is missing.
@@ -196,7 +196,7 @@ public class SaveSystem
         {
             BinaryFormatter formatter = new BinaryFormatter();
             formatter.Binder = new SaveDataBinder();
-            FileStream stream = new FileStream(path, FileMode.Open);
+            using FileStream stream = new FileStream(path, FileMode.Open);
 
             // Returns null if the file's root object is not a SaveData02.
             SaveData02 data = formatter.Deserialize(stream) as SaveData02;
@@ -232,7 +232,7 @@ public class SaveSystem
         {
             BinaryFormatter formatter = new BinaryFormatter();
             formatter.Binder = new SaveDataBinder();
-            FileStream stream = new FileStream(path, FileMode.Open);
+            using FileStream stream = new FileStream(path, FileMode.Open);
 
             // Returns null if the file's root object is not a SaveDataAuto.
             SaveDataAuto data = formatter.Deserialize(stream) as SaveDataAuto;
@@ -269,7 +269,7 @@ public class SaveSystem
         {
             BinaryFormatter formatter = new BinaryFormatter();
             formatter.Binder = new SaveDataBinder();
-            FileStream stream = new FileStream(path, FileMode.Open);
+            using FileStream stream = new FileStream(path, FileMode.Open);
 
             // The cast needs exactly SaveLevelData01; a file holding another level snapshot type
             // loads as null.
@@ -305,7 +305,7 @@ public class SaveSystem
         {
             BinaryFormatter formatter = new BinaryFormatter();
             formatter.Binder = new SaveDataBinder();
-            FileStream stream = new FileStream(path, FileMode.Open);
+            using FileStream stream = new FileStream(path, FileMode.Open);
 
             // The cast needs exactly SaveLevelData02.
             SaveLevelData02 data = formatter.Deserialize(stream) as SaveLevelData02;
@@ -340,7 +340,7 @@ public class SaveSystem
         {
             BinaryFormatter formatter = new BinaryFormatter();
             formatter.Binder = new SaveDataBinder();
-            FileStream stream = new FileStream(path, FileMode.Open);
+            using FileStream stream = new FileStream(path, FileMode.Open);
 
             // The cast needs exactly SaveLevelDataAuto.
             SaveLevelDataAuto data = formatter.Deserialize(stream) as SaveLevelDataAuto;
@@ -376,7 +376,7 @@ public class SaveSystem
         {
             BinaryFormatter formatter = new BinaryFormatter();
             formatter.Binder = new SaveDataBinder();
-            FileStream stream = new FileStream(path, FileMode.Open);
+            using FileStream stream = new FileStream(path, FileMode.Open);
 
             // Null here means either the file held another type or, in the else branch, no file
             // exists.

@@ -117,9 +117,6 @@ public class TerminalControl : MonoBehaviour
         if (Input.GetKeyDown(KeyCode.E) && terminalCheck == 1)
         {
             activationText.text = "";
-            // The counter rises on every press that reaches this block, even when no name and
-            // levelCheck pair below matches and no flag gets set.
-            triggerCheck.terminalsActivated += 1;
             // Cleared straight after the press, so repeated E presses do nothing more until the
             // player leaves and re-enters. OnTriggerEnter is the only place that sets it back to
             // 1.
@@ -132,74 +129,92 @@ public class TerminalControl : MonoBehaviour
                 // Level01Area04Terminal05 needs 1.443f and Terminal06 needs 1.441f. Copy each
                 // value as written rather than deriving it.
                 triggerCheck.isLevel01Area01Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area01Terminal02Trigger" && triggerCheck.levelCheck == 1.16f)
             {
                 triggerCheck.isLevel01Area01Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area01Terminal03Trigger" && triggerCheck.levelCheck == 1.17f)
             {
                 triggerCheck.isLevel01Area01Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area02Terminal01Trigger" && triggerCheck.levelCheck == 1.26f)
             {
                 triggerCheck.isLevel01Area02Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area02Terminal02Trigger" && triggerCheck.levelCheck == 1.211f)
             {
                 triggerCheck.isLevel01Area02Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area02Terminal03Trigger" && triggerCheck.levelCheck == 1.218f)
             {
                 triggerCheck.isLevel01Area02Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area02Terminal04Trigger" && triggerCheck.levelCheck == 1.215f)
             {
                 triggerCheck.isLevel01Area02Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area03Terminal01Trigger" && triggerCheck.levelCheck == 1.311f)
             {
                 triggerCheck.isLevel01Area03Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area03Terminal02Trigger" && triggerCheck.levelCheck == 1.314f)
             {
                 triggerCheck.isLevel01Area03Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area03Terminal03Trigger" && triggerCheck.levelCheck == 1.324f)
             {
                 triggerCheck.isLevel01Area03Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area03Terminal04Trigger" && triggerCheck.levelCheck == 1.327f)
             {
                 triggerCheck.isLevel01Area03Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area03Terminal05Trigger" && triggerCheck.levelCheck == 1.3301f)
             {
                 triggerCheck.isLevel01Area03Terminal05Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area04Terminal01Trigger" && triggerCheck.levelCheck == 1.411f)
             {
                 triggerCheck.isLevel01Area04Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area04Terminal02Trigger" && triggerCheck.levelCheck == 1.422f)
             {
                 triggerCheck.isLevel01Area04Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area04Terminal03Trigger" && triggerCheck.levelCheck == 1.426f)
             {
                 triggerCheck.isLevel01Area04Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area04Terminal04Trigger" && triggerCheck.levelCheck == 1.438f)
             {
                 triggerCheck.isLevel01Area04Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area04Terminal05Trigger" && triggerCheck.levelCheck == 1.443f)
             {
                 triggerCheck.isLevel01Area04Terminal05Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level01Area04Terminal06Trigger" && triggerCheck.levelCheck == 1.441f)
             {
                 triggerCheck.isLevel01Area04Terminal06Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             //level02
             if (gameObject.name == "Level02Area01Terminal01Trigger" && triggerCheck.levelCheck == 2.117f)
@@ -207,90 +222,112 @@ public class TerminalControl : MonoBehaviour
                 // Same exact-match rule as level 1. Level02Area01Terminal02 needs 2.18f, which is
                 // larger than Terminal03's 2.121f, so do not infer order from the numbers.
                 triggerCheck.isLevel02Area01Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area01Terminal02Trigger" && triggerCheck.levelCheck == 2.18f)
             {
                 triggerCheck.isLevel02Area01Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area01Terminal03Trigger" && triggerCheck.levelCheck == 2.121f)
             {
                 triggerCheck.isLevel02Area01Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area01Terminal04Trigger" && triggerCheck.levelCheck == 2.124f)
             {
                 triggerCheck.isLevel02Area01Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area02Terminal01Trigger" && triggerCheck.levelCheck == 2.219f)
             {
                 triggerCheck.isLevel02Area02Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area02Terminal02Trigger" && triggerCheck.levelCheck == 2.29f)
             {
                 triggerCheck.isLevel02Area02Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area02Terminal03Trigger" && triggerCheck.levelCheck == 2.229f)
             {
                 triggerCheck.isLevel02Area02Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area02Terminal04Trigger" && triggerCheck.levelCheck == 2.226f)
             {
                 triggerCheck.isLevel02Area02Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area02Terminal05Trigger" && triggerCheck.levelCheck == 2.213f)
             {
                 triggerCheck.isLevel02Area02Terminal05Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area03Terminal01Trigger" && triggerCheck.levelCheck == 2.39f)
             {
                 triggerCheck.isLevel02Area03Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area03Terminal02Trigger" && triggerCheck.levelCheck == 2.315f)
             {
                 triggerCheck.isLevel02Area03Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area03Terminal03Trigger" && triggerCheck.levelCheck == 2.312f)
             {
                 triggerCheck.isLevel02Area03Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area03Terminal04Trigger" && triggerCheck.levelCheck == 2.323f)
             {
                 triggerCheck.isLevel02Area03Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area03Terminal05Trigger" && triggerCheck.levelCheck == 2.329f)
             {
                 triggerCheck.isLevel02Area03Terminal05Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area03Terminal06Trigger" && triggerCheck.levelCheck == 2.341f)
             {
                 triggerCheck.isLevel02Area03Terminal06Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area04Terminal01Trigger" && triggerCheck.levelCheck == 2.413f)
             {
                 triggerCheck.isLevel02Area04Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area04Terminal02Trigger" && triggerCheck.levelCheck == 2.47f)
             {
                 triggerCheck.isLevel02Area04Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area04Terminal03Trigger" && triggerCheck.levelCheck == 2.432f)
             {
                 triggerCheck.isLevel02Area04Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area04Terminal04Trigger" && triggerCheck.levelCheck == 2.417f)
             {
                 triggerCheck.isLevel02Area04Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area04Terminal05Trigger" && triggerCheck.levelCheck == 2.422f)
             {
                 triggerCheck.isLevel02Area04Terminal05Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area04Terminal06Trigger" && triggerCheck.levelCheck == 2.438f)
             {
                 triggerCheck.isLevel02Area04Terminal06Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level02Area04Terminal07Trigger" && triggerCheck.levelCheck == 2.436f)
             {
                 triggerCheck.isLevel02Area04Terminal07Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             //level03
             if (gameObject.name == "Level03Area01Terminal01Trigger" && triggerCheck.levelCheck == 3.121f)
@@ -298,110 +335,136 @@ public class TerminalControl : MonoBehaviour
                 // Level 3 values include several with four decimals, such as 3.1101f and 3.1401f.
                 // They must match to the last digit.
                 triggerCheck.isLevel03Area01Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area01Terminal02Trigger" && triggerCheck.levelCheck == 3.115f)
             {
                 triggerCheck.isLevel03Area01Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             // 3.1101f is matched exactly; rounding it to 3.11f would make this terminal impossible
             // to activate.
             if (gameObject.name == "Level03Area01Terminal03Trigger" && triggerCheck.levelCheck == 3.1101f)
             {
                 triggerCheck.isLevel03Area01Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area01Terminal04Trigger" && triggerCheck.levelCheck == 3.1401f)
             {
                 triggerCheck.isLevel03Area01Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area01Terminal05Trigger" && triggerCheck.levelCheck == 3.135f)
             {
                 triggerCheck.isLevel03Area01Terminal05Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area02Terminal01Trigger" && triggerCheck.levelCheck == 3.29f)
             {
                 triggerCheck.isLevel03Area02Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area02Terminal02Trigger" && triggerCheck.levelCheck == 3.215f)
             {
                 triggerCheck.isLevel03Area02Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area02Terminal03Trigger" && triggerCheck.levelCheck == 3.212f)
             {
                 triggerCheck.isLevel03Area02Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area02Terminal04Trigger" && triggerCheck.levelCheck == 3.224f)
             {
                 triggerCheck.isLevel03Area02Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area02Terminal05Trigger" && triggerCheck.levelCheck == 3.227f)
             {
                 triggerCheck.isLevel03Area02Terminal05Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area02Terminal06Trigger" && triggerCheck.levelCheck == 3.221f)
             {
                 triggerCheck.isLevel03Area02Terminal06Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area03Terminal01Trigger" && triggerCheck.levelCheck == 3.341f)
             {
                 triggerCheck.isLevel03Area03Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area03Terminal02Trigger" && triggerCheck.levelCheck == 3.3101f)
             {
                 triggerCheck.isLevel03Area03Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area03Terminal03Trigger" && triggerCheck.levelCheck == 3.315f)
             {
                 triggerCheck.isLevel03Area03Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area03Terminal04Trigger" && triggerCheck.levelCheck == 3.328f)
             {
                 triggerCheck.isLevel03Area03Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area03Terminal05Trigger" && triggerCheck.levelCheck == 3.324f)
             {
                 triggerCheck.isLevel03Area03Terminal05Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area03Terminal06Trigger" && triggerCheck.levelCheck == 3.3501f)
             {
                 triggerCheck.isLevel03Area03Terminal06Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area03Terminal07Trigger" && triggerCheck.levelCheck == 3.353f)
             {
                 triggerCheck.isLevel03Area03Terminal07Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area04Terminal01Trigger" && triggerCheck.levelCheck == 3.4101f)
             {
                 triggerCheck.isLevel03Area04Terminal01Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area04Terminal02Trigger" && triggerCheck.levelCheck == 3.413f)
             {
                 triggerCheck.isLevel03Area04Terminal02Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area04Terminal03Trigger" && triggerCheck.levelCheck == 3.417f)
             {
                 triggerCheck.isLevel03Area04Terminal03Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area04Terminal04Trigger" && triggerCheck.levelCheck == 3.429f)
             {
                 triggerCheck.isLevel03Area04Terminal04Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area04Terminal05Trigger" && triggerCheck.levelCheck == 3.424f)
             {
                 triggerCheck.isLevel03Area04Terminal05Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area04Terminal06Trigger" && triggerCheck.levelCheck == 3.444f)
             {
                 triggerCheck.isLevel03Area04Terminal06Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area04Terminal07Trigger" && triggerCheck.levelCheck == 3.433f)
             {
                 triggerCheck.isLevel03Area04Terminal07Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
             if (gameObject.name == "Level03Area04Terminal08Trigger" && triggerCheck.levelCheck == 3.454f)
             {
                 // The last plain terminal checked here. A press at any terminal whose required
-                // value is not current still raises terminalsActivated above.
+                // value is not current sets no flag and leaves terminalsActivated as it is.
                 triggerCheck.isLevel03Area04Terminal08Active = true;
+                triggerCheck.terminalsActivated += 1;
             }
 
 

@@ -225,13 +225,15 @@ public partial class TriggerCheck : MonoBehaviour
 		if (isActive == true) //If the player is in the active zone
 		{
 			//Level 1 - Boss 1
+			// Each point of defense takes a twentieth off, so the damage falls to 0 at ten times the
+			// difficulty, where the flat amounts below take over.
 			if (bossDamageCheck == 1 && currentShield > 0f && ((10 * difficultyCheck) > defense))
 			{
-				currentShield = currentShield - (((0.5f * difficultyCheck) - defense) / 2) * Time.deltaTime;
+				currentShield = currentShield - (((0.5f * difficultyCheck) - defense / 20) / 2) * Time.deltaTime;
 			}
 			else if (bossDamageCheck == 1 && currentShield <= 0f && ((10 * difficultyCheck) > defense))
 			{
-				currentHealth = currentHealth - ((0.5f * difficultyCheck) - defense) * Time.deltaTime;
+				currentHealth = currentHealth - ((0.5f * difficultyCheck) - defense / 20) * Time.deltaTime;
 			}
 		
 			// When defense reaches ten times the difficulty, damage becomes a flat amount per
@@ -1401,8 +1403,8 @@ public partial class TriggerCheck : MonoBehaviour
 		{
 			isOnLadder = false;
 		}
-		// Climbing moves the transform directly by a fixed amount per frame, not scaled by
-		// Time.deltaTime, so climb speed depends on frame rate.
+		// Climbing moves the transform directly, scaled by Time.deltaTime, so climb speed does
+		// not depend on frame rate.
 		if (isOnLadder == true)
 		{
 			//From: https://answers.unity.com/questions/1480938/unable-to-move-player-up-or-down-with-charactercon.html
@@ -1411,22 +1413,22 @@ public partial class TriggerCheck : MonoBehaviour
 			//Up
 			if (Input.GetKey(KeyCode.UpArrow) || Input.GetKey(KeyCode.W))
 			{
-				transform.Translate(0, 0.05f, 0);
+				transform.Translate(0, 3f * Time.deltaTime, 0);
 			}
-			// Holding Shift adds this step on top of the normal one, so the total is 0.05 + 0.1 =
-			// 0.15 per frame. Holding up and down together cancels out.
+			// Holding Shift adds this step on top of the normal one, so the total is 3 + 6 = 9
+			// units a second. Holding up and down together cancels out.
 			if (Input.GetKey(KeyCode.UpArrow) && Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.W) && Input.GetKey(KeyCode.LeftShift))
 			{
-				transform.Translate(0, 0.1f, 0);
+				transform.Translate(0, 6f * Time.deltaTime, 0);
 			}
 			//Down
 			if (Input.GetKey(KeyCode.DownArrow) || Input.GetKey(KeyCode.S))
 			{
-				transform.Translate(0, -0.05f, 0);
+				transform.Translate(0, -3f * Time.deltaTime, 0);
 			}
 			if (Input.GetKey(KeyCode.DownArrow) && Input.GetKey(KeyCode.LeftShift) || Input.GetKey(KeyCode.S) && Input.GetKey(KeyCode.LeftShift))
 			{
-				transform.Translate(0, -0.1f, 0);
+				transform.Translate(0, -6f * Time.deltaTime, 0);
 			}
 		}
 		// Leaving the ladder zone drops the player off the ladder, so isOnLadder cannot stay true

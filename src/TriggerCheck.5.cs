@@ -317,8 +317,11 @@ public partial class TriggerCheck : MonoBehaviour
 
     void OnCollisionEnter(Collision collision)
     {
-        // explodingBallDamage is tested here before it is recomputed, so the branch taken depends
-        // on the value left by the previous hit, not by this one.
+        // explodingBallDamage is worked out for this hit before the branches test it.
+        if (collision.gameObject.name == "ExplodingBall(Clone)")
+        {
+            explodingBallDamage = 10 * exactLevelCheck * difficultyCheck - defense;
+        }
         if (collision.gameObject.name == "ExplodingBall(Clone)" && currentShield > 0 && explodingBallDamage > defense && isActive == true) //exploding ball normal (no big/small/etc damage dealt with)
         {
             // With exactLevelCheck 2, difficultyCheck 3 and defense 5 this gives 10*2*3-5 = 55,
@@ -334,8 +337,7 @@ public partial class TriggerCheck : MonoBehaviour
             currentHealth = currentHealth - explodingBallDamage;
         }
 
-        // This is a separate if, not an else, so it is tested against the explodingBallDamage just
-        // written above, and one hit can pass both pairs.
+        // The same value decides both pairs, so one hit passes only one of them.
         if (collision.gameObject.name == "ExplodingBall(Clone)" && currentShield > 0 && explodingBallDamage <= defense && isActive == true)
         {
             explodingBallDamage = 10 * exactLevelCheck * difficultyCheck - defense;
@@ -353,6 +355,10 @@ public partial class TriggerCheck : MonoBehaviour
 
         // Same rules as the normal ball with a base of 20, for example 20*2*3-5 = 55 more than the
         // normal ball's figure.
+        if (collision.gameObject.name == "ExplodingBall(Medium)(Clone)")
+        {
+            explodingBallDamage = 20 * exactLevelCheck * difficultyCheck - defense;
+        }
         if (collision.gameObject.name == "ExplodingBall(Medium)(Clone)" && currentShield > 0 && explodingBallDamage > defense && isActive == true) //exploding ball medium
         {
             explodingBallDamage = 20 * exactLevelCheck * difficultyCheck - defense;
@@ -378,6 +384,10 @@ public partial class TriggerCheck : MonoBehaviour
         }
 
         // Same rules again with a base of 40; the flat value when defense wins is also 40.
+        if (collision.gameObject.name == "ExplodingBall(Large)(Clone)")
+        {
+            explodingBallDamage = 40 * exactLevelCheck * difficultyCheck - defense;
+        }
         if (collision.gameObject.name == "ExplodingBall(Large)(Clone)" && currentShield > 0 && explodingBallDamage > defense && isActive == true) //exploding ball large
         {
             explodingBallDamage = 40 * exactLevelCheck * difficultyCheck - defense;

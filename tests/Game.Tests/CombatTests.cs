@@ -141,6 +141,20 @@ public class CombatTests
     }
 
     [Fact]
+    public void BossFireStillBurnsThroughSomeDefense()
+    {
+        var run = new Run().NewGame();
+        run.Do("go LevelCheck1.12", "go LevelCheck1.445", "frames 1", "set Level01BossSpawner Spawner enabled False",
+            "set FPSController TriggerCheck defense 3", "set FPSController TriggerCheck currentShield 50", "go LevelCheck1.446", "frames 240");
+        Assert.Equal("1", run.Get(Tc, "TriggerCheck", "bossDamageCheck"));
+        float shield = run.Number(Tc, "TriggerCheck", "currentShield");
+        run.Do("frames 60");
+        Assert.True(run.Number(Tc, "TriggerCheck", "currentShield") < shield);
+        run.Do("set FPSController TriggerCheck currentShield 0", "set FPSController TriggerCheck currentHealth 50", "frames 60");
+        Assert.True(run.Number(Tc, "TriggerCheck", "currentHealth") < 50);
+    }
+
+    [Fact]
     public void HazardsHurtTheSpikeBarRollsRoundItsWaypointsAndBarrierAndTrapEndTheGame()
     {
         var run = new Run().NewGame();

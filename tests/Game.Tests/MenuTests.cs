@@ -90,6 +90,12 @@ public class MenuTests
         run.Do("click StartButton", "press P", "press LeftShift+Alpha9", "frames 200");
         Assert.Equal("1.1", run.Get("FPSController", "TriggerCheck", "levelCheck"));
         Assert.Equal("True", Active(run, "StartButton"));
+
+        // From the end-of-difficulty screen Shift+9 goes back as the button does, health refilled.
+        run.Do("click StartButton", "set FPSController TriggerCheck currentHealth 40", "set FPSController TriggerCheck teleporterCheck 3.4",
+            "set GameManager GameManager isEndGameScreenActive True", "press LeftShift+Alpha9", "frames 2");
+        Assert.Equal("1.1", run.Get("FPSController", "TriggerCheck", "levelCheck"));
+        Assert.Equal("100", run.Get("FPSController", "TriggerCheck", "currentHealth"));
     }
 
     [Fact]

@@ -110,12 +110,29 @@ public class TerminalTests
     }
 
     [Fact]
+    public void ExplodingBallDamageIsWorkedOutForTheHitThatLands()
+    {
+        var run = new Run().NewGame();
+        run.Do("go LevelCheck1.419", "go Level01Area04ExplodingBallSpawnTerminal01Trigger", "press E", "frames 1",
+            "set FPSController TriggerCheck exactLevelCheck 1", "set FPSController TriggerCheck defense 3");
+        // The first hit beats defense, so it takes its scaled damage, base - defense.
+        run.Do("go Level01Area04ExplodingBallSpawner01", "frames 60");
+        Assert.Equal(100 - (BallDamage[Ball(run)] - 3), run.Number("FPSController", TC, "currentHealth"));
+
+        // A high figure left from an earlier hit: a ball that doesn't beat defense takes the flat damage alone.
+        run.Do("set FPSController TriggerCheck currentHealth 100", "set FPSController TriggerCheck defense 25",
+            "set FPSController TriggerCheck explodingBallDamage 100", "frames 200");
+        Assert.Equal(100 - BallDamage[Ball(run)], run.Number("FPSController", TC, "currentHealth"));
+    }
+
+    [Fact]
     public void TerminalsRefuseTheWrongStageAndTooFewPoints()
     {
         var run = new Run().NewGame();
         run.Do("go LevelCheck1.12", "go Level01Area01Terminal01Trigger", "press E", "frames 1");
         Assert.Equal("False", Flag(run, "isLevel01Area01Terminal01Active"));
         Assert.Equal("Offline", run.Shown("Level01Area01Terminal01Text"));
+        Assert.Equal("Terminals Activated: 0", run.Shown("TerminalsActivatedText"));
 
         run.Do("set FPSController TriggerCheck points 49999", "go PointsTerminalTrigger", "press E");
         Assert.Equal(0, run.Number("FPSController", "LevelingSystem", "maxLevelPoints"));
