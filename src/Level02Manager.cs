@@ -57,7 +57,7 @@ public class Level02Manager : MonoBehaviour
     private LensFlare teleporter_Area02;
     private LensFlare teleporter_Area03;
     private LensFlare teleporter_Area04;
-    private LensFlare teleporter_Level02;
+    private LensFlare teleporter_Level03;
 
 
     // Start is called before the first frame update
@@ -113,13 +113,12 @@ public class Level02Manager : MonoBehaviour
         teleporter_Area02 = GameObject.Find("Level02Area01Teleporter(Area02)").GetComponent<LensFlare>();
         teleporter_Area03 = GameObject.Find("Level02Area02Teleporter(Area03)").GetComponent<LensFlare>();
         teleporter_Area04 = GameObject.Find("Level02Area03Teleporter(Area04)").GetComponent<LensFlare>();
-        // The field keeps the level-two name but points at the exit teleporter to level three.
-        teleporter_Level02 = GameObject.Find("Level02Area04Teleporter(Level03)").GetComponent<LensFlare>();
+        teleporter_Level03 = GameObject.Find("Level02Area04Teleporter(Level03)").GetComponent<LensFlare>();
 
         teleporter_Area02.enabled = false;
         teleporter_Area03.enabled = false;
         teleporter_Area04.enabled = false;
-        teleporter_Level02.enabled = false;
+        teleporter_Level03.enabled = false;
 
         // Find for both objects runs above, so deactivating them here does not affect the lookups.
         level02Boss.SetActive(false);
@@ -425,22 +424,22 @@ public class Level02Manager : MonoBehaviour
             if (Input.GetKey(KeyCode.Alpha1) && triggerCheck.isMapCameraActive == false && triggerCheck.isActive == true)
             {
 
-                teleporter_Level02.enabled = true;
-                teleporter_Level02.brightness = 0.5f;
-                teleporter_Level02.color = Color.green;
+                teleporter_Level03.enabled = true;
+                teleporter_Level03.brightness = 0.5f;
+                teleporter_Level03.color = Color.green;
             }
             else
             {
 
-                teleporter_Level02.enabled = false;
+                teleporter_Level03.enabled = false;
 
             }
 
             if (triggerCheck.isMapCameraActive == true)
             {
-                teleporter_Level02.enabled = true;
-                teleporter_Level02.brightness = 20f;
-                teleporter_Level02.color = Color.green;
+                teleporter_Level03.enabled = true;
+                teleporter_Level03.brightness = 20f;
+                teleporter_Level03.color = Color.green;
             }
 
         }

@@ -63,7 +63,7 @@ public class Level03Manager : MonoBehaviour
     private LensFlare teleporter_Area02;
     private LensFlare teleporter_Area03;
     private LensFlare teleporter_Area04;
-    private LensFlare teleporter_Level04;
+    private LensFlare teleporter_Level01;
 
     // Start is called before the first frame update
     void Start()
@@ -121,19 +121,18 @@ public class Level03Manager : MonoBehaviour
         bossDoor_Henge = GameObject.Find("Level03BossDoor_Henge").GetComponent<Animator>();
 
 
-        // The last marker is named for Level01 but is stored as teleporter_Level04. It glows only
-        // after Door 4 opens.
+        // The last marker, the teleporter back to Level01, glows only after Door 4 opens.
         teleporter_Area02 = GameObject.Find("Level03Area01Teleporter(Area02)").GetComponent<LensFlare>();
         teleporter_Area03 = GameObject.Find("Level03Area02Teleporter(Area03)").GetComponent<LensFlare>();
         teleporter_Area04 = GameObject.Find("Level03Area03Teleporter(Area04)").GetComponent<LensFlare>();
-        teleporter_Level04 = GameObject.Find("Level03Area04Teleporter(Level01)").GetComponent<LensFlare>();
+        teleporter_Level01 = GameObject.Find("Level03Area04Teleporter(Level01)").GetComponent<LensFlare>();
 
         // Teleporter Lens Flare
 
         teleporter_Area02.enabled = false;
         teleporter_Area03.enabled = false;
         teleporter_Area04.enabled = false;
-        teleporter_Level04.enabled = false;
+        teleporter_Level01.enabled = false;
 
 
 
@@ -459,22 +458,22 @@ public class Level03Manager : MonoBehaviour
 
             if (Input.GetKey(KeyCode.Alpha1) && triggerCheck.isMapCameraActive == false && triggerCheck.isActive == true)
             {
-                teleporter_Level04.enabled = true;
+                teleporter_Level01.enabled = true;
 
-                teleporter_Level04.brightness = 0.5f;
-                teleporter_Level04.color = Color.green;
+                teleporter_Level01.brightness = 0.5f;
+                teleporter_Level01.color = Color.green;
             }
             else
             {
-                teleporter_Level04.enabled = false;
+                teleporter_Level01.enabled = false;
             }
 
             if (triggerCheck.isMapCameraActive == true)
             {
-                teleporter_Level04.enabled = true;
+                teleporter_Level01.enabled = true;
 
-                teleporter_Level04.brightness = 20f;
-                teleporter_Level04.color = Color.green;
+                teleporter_Level01.brightness = 20f;
+                teleporter_Level01.color = Color.green;
             }
 
         }
