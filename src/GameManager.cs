@@ -22,7 +22,7 @@ public class GameManager : MonoBehaviour
     TextMeshProUGUI crossHairText;
     TextMeshProUGUI difficultyText;
     TextMeshProUGUI terminalsActivatedText;
-    TextMeshProUGUI potionsTexts;
+    TextMeshProUGUI potionsText;
     TextMeshProUGUI keysText;
     TextMeshProUGUI levelPointsText;
     TextMeshProUGUI levelUpHealthText;
@@ -141,7 +141,7 @@ public class GameManager : MonoBehaviour
 
             terminalsActivatedText = GameObject.Find("TerminalsActivatedText").GetComponent<TextMeshProUGUI>();
 
-            potionsTexts = GameObject.Find("PotionsText").GetComponent<TextMeshProUGUI>();
+            potionsText = GameObject.Find("PotionsText").GetComponent<TextMeshProUGUI>();
 
             keysText = GameObject.Find("KeysText").GetComponent<TextMeshProUGUI>();
 
@@ -1244,9 +1244,9 @@ public class GameManager : MonoBehaviour
 
         terminalsActivatedText.color = Color.green;
 
-        potionsTexts.text = ("Potions: " + triggerCheck.potions.ToString());
+        potionsText.text = ("Potions: " + triggerCheck.potions.ToString());
 
-        potionsTexts.color = Color.green;
+        potionsText.color = Color.green;
 
         keysText.text = ("Keys: " + triggerCheck.keys.ToString());
 
@@ -1464,12 +1464,12 @@ public class GameManager : MonoBehaviour
         /// </summary>
         public void AudioVolumeUp()
         {
-            triggerCheck.volume = triggerCheck.volume += 0.1f;
+            triggerCheck.volume += 0.1f;
         }
 
         public void AudioVolumeDown()
         {
-            triggerCheck.volume = triggerCheck.volume -= 0.1f;
+            triggerCheck.volume -= 0.1f;
         }
 
         /// <summary>

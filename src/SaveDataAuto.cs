@@ -1215,7 +1215,6 @@ public class SaveDataAuto
         isLevel01Area04BlueKey01Acquired = data.isLevel01Area04BlueKey01Acquired;
         isLevel02Area01BlueKey01Acquired = data.isLevel02Area01BlueKey01Acquired;
         isLevel02Area02BlueKey01Acquired = data.isLevel02Area02BlueKey01Acquired;
-        isLevel02Area02BlueKey01Acquired = data.isLevel02Area02BlueKey01Acquired;
         isLevel02Area03BlueKey01Acquired = data.isLevel02Area03BlueKey01Acquired;
         isLevel02Area04BlueKey01Acquired = data.isLevel02Area04BlueKey01Acquired;
         isLevel03Area01BlueKey01Acquired = data.isLevel03Area01BlueKey01Acquired;

@@ -14,7 +14,7 @@ public partial class TriggerCheck : MonoBehaviour
         // If no object with this exact name exists, Find returns null and GetComponent throws.
         gameManager = GameObject.Find("GameManager").GetComponent<GameManager>(); //Finds a gameObject called 'GameManager" and uses its script
         activationText = GameObject.Find("ActivationText").GetComponent<TextMeshProUGUI>();// Finds TextMeshProUGUI game object and uses its script
-        musicVolume = GameObject.Find("GameAudio").GetComponent<AudioSource>();// Finds GameAudio game object and uses its script
+        gameAudio = GameObject.Find("GameAudio").GetComponent<AudioSource>();// Finds GameAudio game object and uses its script
         fireRate = 2;// Sets default fire rate 
         maxPotions = 3;//Sets potion to default amount
         // Potions start full, equal to maxPotions (3).

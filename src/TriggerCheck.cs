@@ -80,10 +80,9 @@ public partial class TriggerCheck : MonoBehaviour
     private AudioSource level03Area03LockedDoor01Audio;
     private AudioSource level03Area04LockedDoor01Audio;
     /// <summary>
-    /// Despite the name, this holds an AudioSource, not a number; the numeric setting is the volume
-    /// field.
+    /// The GameAudio source; the numeric setting is the volume field.
     /// </summary>
-    private AudioSource musicVolume;
+    private AudioSource gameAudio;
 
     /// <summary>
     /// These clips are public, so they are serialized and can be assigned in the Inspector, unlike
